@@ -173,8 +173,8 @@ namespace TestWS {
         }
 
         /// <summary>
-        /// Prints one organisation's details; the caller has already checked info for null, but the
-        /// nested members are not checked alike.
+        /// Prints one organisation's details; the caller has already checked info for null, and the
+        /// optional nested members are checked here.
         /// </summary>
         private static void DisplayFoinfo(FullInfo info) {
             Console.WriteLine($"ID:{info.ID}");
@@ -201,16 +201,14 @@ namespace TestWS {
             }
 
             Console.WriteLine("Лицензии");
-            // LicList is also optional in the contract; when the service omits it the array is
-            // null and this loop throws NullReferenceException.
-            foreach (var lic in info.LicList) {
+            // LicList is also optional in the contract; when the service omits it nothing is listed.
+            foreach (var lic in info.LicList ?? new LicInfo[0]) {
                 // Licence dates are nullable; the ?. operator leaves an open-ended or unknown date
                 // blank instead of failing on formatting.
                 Console.WriteLine($"Номер {lic.LIC_Number}\t Название: {lic.LIC_Name}\t Дата начала действия права(лицензии) {lic.LIC_DTStart?.ToString("dd.MM.yyyy")} Дата прекращения действия права(лицензии) {lic.LIC_DTEnd?.ToString("dd.MM.yyyy")} \t Вид деятельности: {lic.VidID} / {lic.VidD} ");
             }
-            // WebSites can be missing as well, and ToArray on a null list throws, which would stop
-            // output after the licences have been printed.
-            Console.WriteLine("Сайты: " + String.Join(", ", info.WebSites.ToArray()));
+            // WebSites can be missing as well; then no site is listed.
+            Console.WriteLine("Сайты: " + String.Join(", ", info.WebSites?.ToArray() ?? new string[0]));
             Console.WriteLine("*****");
         }
     }

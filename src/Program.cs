@@ -157,15 +157,15 @@ namespace TestWS {
             //Поиск по всем номерам лицензий
             Console.WriteLine("Поиск по номерам лицензий");
             // An empty type filter searches the licence number across all organisation types.
-            var resultQ5 = client.SearchByLicNum("22-000-1-00049", "", -1, -1, 0);
-            if (resultQ5.IsSucess) {
-                foreach (var org in resultQ5.DS) {
+            var resultLicNum = client.SearchByLicNum("22-000-1-00049", "", -1, -1, 0);
+            if (resultLicNum.IsSucess) {
+                foreach (var org in resultLicNum.DS) {
                     Console.WriteLine($"Код {org.Id}\t Название: {org.Name} \tOGRN: {org.OGRN}\tINN: {org.INN}\tАктивна: {org.Status}");
                 }
-                Console.WriteLine($"Всего найдено: {resultQ5.TotalRows}");
+                Console.WriteLine($"Всего найдено: {resultLicNum.TotalRows}");
             }
             else {
-                Console.WriteLine("Ошибка: " + resultQ5.Error);
+                Console.WriteLine("Ошибка: " + resultLicNum.Error);
             }
 
             Console.WriteLine("Done, press Enter to exit...");
